@@ -68,7 +68,7 @@ namespace GARRETRA.Tests
         [InlineData(typeof(AudioDetail))]
         public void InspectorRecordsAreSerializable(Type record)
         {
-            Assert.True(record.IsSerializable);
+            Assert.True(Attribute.IsDefined(record, typeof(SerializableAttribute)));
         }
     }
 }
