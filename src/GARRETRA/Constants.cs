@@ -223,7 +223,7 @@ namespace GARRETRA
 		}
 
         public static string BukaDuluSeasonNext(string seasonTitle){
-            return string.Format(BukaDuluSeason);
+            return BukaDuluSeason;
         }
 	
         /// <summary>
